@@ -1,0 +1,46 @@
+using App.Grpc.Protobuf.MasterTenant.v0102;
+using Google.Protobuf;
+using Google.Protobuf.Reflection;
+
+namespace App.Grpc.Protobuf.Tests;
+
+public class WireFormatTests
+{
+    static WireFormat.WireType Expected(FieldDescriptor field) => field.IsRepeated && field.IsPacked ? WireFormat.WireType.LengthDelimited : field.FieldType switch
+    {
+        FieldType.Double or FieldType.Fixed64 or FieldType.SFixed64 => WireFormat.WireType.Fixed64,
+        FieldType.Float or FieldType.Fixed32 or FieldType.SFixed32 => WireFormat.WireType.Fixed32,
+        FieldType.String or FieldType.Bytes or FieldType.Message => WireFormat.WireType.LengthDelimited,
+        _ => WireFormat.WireType.Varint,
+    };
+
+    [Fact]
+    public void EveryMessageClassWritesEachFieldUnderItsNumberAndWireTypeAndReadsItBack()
+    {
+        var classes = typeof(AvailabilityTypeV0102Reflection).Assembly.GetTypes()
+            .Where(t => typeof(IMessage).IsAssignableFrom(t) && !t.IsAbstract).ToList();
+        Assert.True(classes.Count > 200, $"only {classes.Count} message classes");
+        var failures = new List<string>();
+        foreach (var type in classes)
+        {
+            var descriptor = ((IMessage)Activator.CreateInstance(type)!).Descriptor;
+            foreach (var field in descriptor.Fields.InFieldNumberOrder())
+            {
+                var message = Samples.Empty(descriptor);
+                Samples.Set(message, field);
+                var bytes = message.ToByteArray();
+                var input = new CodedInputStream(bytes);
+                var tag = input.ReadTag();
+                if (WireFormat.GetTagFieldNumber(tag) != field.FieldNumber || WireFormat.GetTagWireType(tag) != Expected(field))
+                    failures.Add($"{field.FullName}: written as field {WireFormat.GetTagFieldNumber(tag)}, wire type {WireFormat.GetTagWireType(tag)}");
+                input.SkipLastField();
+                if (!input.IsAtEnd)
+                    failures.Add($"{field.FullName}: more than the one field written");
+                var parsed = descriptor.Parser.ParseFrom(bytes);
+                if (!Equals(field.Accessor.GetValue(message), field.Accessor.GetValue(parsed)) || !message.Equals(parsed))
+                    failures.Add($"{field.FullName}: not read back");
+            }
+        }
+        Assert.True(failures.Count == 0, string.Join("\n", failures));
+    }
+}
