@@ -192,415 +192,37 @@ public static class ServiceorderparametersV0102DtoReflection
 }
 
 #region Messages
-public sealed partial class ServiceOrderParametersResV0102 : pb::IMessage<ServiceOrderParametersResV0102>
-    , pb::IBufferMessage
-{
-  /// <summary>
-  /// ID of the service order parameters.
-  /// This unique identifier ensures that the service order parameter entry can be referenced uniquely within the system.
-  /// </summary>
-  public string Id { get; set; } = "";
-
-  /// <summary>
-  /// The introduction date of the service order parameters.
-  /// This date indicates when the service order parameters were initially introduced or became effective within the system.
-  /// It is provided as a timestamp to maintain precision and compatibility across different systems.
-  /// </summary>
-  public global::Google.Protobuf.WellKnownTypes.Timestamp? IntroductionDate { get; set; }
-
-  /// <summary>
-  /// Indicates whether a service order can have a quotation for a service item group.
-  /// </summary>
-  public string NumberGroupServiceOrderQuotations { get; set; } = "";
-
-  /// <summary>
-  /// Determines whether the system should keep an audit log for quotations.
-  /// This history tracks when quotations are created, changed, or deleted.
-  /// </summary>
-  public bool QuotationHistory { get; set; }
-
-  /// <summary>
-  /// Specifies the effectiveness period (in days) for which a quotation remains valid.
-  /// This defines the duration during which the customer can accept or complete the order based on the quotation.
-  /// </summary>
-  public long EffectivityPeriodOfQuotations { get; set; }
-
-  /// <summary>
-  /// The number of extra copies for a quotation printout.
-  /// This allows for additional physical copies of the quotation to be printed as needed.
-  /// </summary>
-  public int NumberOfExtraQuotationCopies { get; set; }
-
-  /// <summary>
-  /// Indicates if a service order can be established for a service item group.
-  /// This flag helps determine the relationship between service orders and service item groups.
-  /// </summary>
-  public string NumberGroupServiceOrders { get; set; } = "";
-
-  /// <summary>
-  /// Indicates if the system keeps an audit log for service orders.
-  /// This is used to track the status change history of service orders.
-  /// </summary>
-  public bool ServiceOrderHistory { get; set; }
-
-  /// <summary>
-  /// Determines whether the default preferred engineer is copied when a service order is created.
-  /// This helps in automating assignments for resource planning.
-  /// </summary>
-  public bool DefaultPreferredEngineerDuringPlanning { get; set; }
-
-  /// <summary>
-  /// Indicates whether the assignment of service items and parts is mandatory.
-  /// This flag defines if the service item delivery note can be printed and determines the value of the `MonitorAssignments` field in the service order.
-  /// </summary>
-  public bool AssignmentsAreMandatory { get; set; }
-
-  /// <summary>
-  /// Determines whether the preferred engineer is copied when a service order is created.
-  /// This automates resource assignment based on predefined settings.
-  /// </summary>
-  public bool DefaultPreferredEngineerDuringOrderCreation { get; set; }
-
-  /// <summary>
-  /// Determines whether the preferred engineer from the service order header is the default for activity assignment.
-  /// This flag ensures activity-level resource planning aligns with the service order header assignment.
-  /// </summary>
-  public bool PreferredEngineerOfHeaderIsDefaultForActivity { get; set; }
-
-  /// <summary>
-  /// Determines whether a backorder is created for warehousing transfer orders.
-  /// This ensures backlogged materials are handled efficiently for inventory management.
-  /// </summary>
-  public bool CreateBackordersForWarehousingTransferOrders { get; set; }
-
-  /// <summary>
-  /// Indicates whether the service order is delivered from a warehouse.
-  /// This flag is used when the delivery type is supplier direct delivery.
-  /// </summary>
-  public bool ForDeliveryTypeFromWarehouse { get; set; }
-
-  /// <summary>
-  /// Specifies whether the service order participates in the procurement process via purchase orders from the Supplier.
-  /// </summary>
-  public bool ForDeliveryTypeByPurchaseOrder { get; set; }
-
-  /// <summary>
-  /// The unit of measure for the service order quotation.
-  /// This defines the measurement system for financial and operational calculations.
-  /// </summary>
-  public string UnitOfMeasure { get; set; } = "";
-
-  /// <summary>
-  /// Defines whether a service order is blocked if the credit limit is exceeded.
-  /// This helps manage credit risk by enforcing credit policies.
-  /// </summary>
-  public bool BlockIfCreditLimitIsExceeded { get; set; }
-
-  /// <summary>
-  /// Determines if a service order should be flagged when the credit limit is exceeded.
-  /// This signals potential credit issues without fully blocking the order.
-  /// </summary>
-  public bool SignalIfCreditLimitIsExceeded { get; set; }
-
-  /// <summary>
-  /// Determines whether a service order is blocked if the credit review date is overdue.
-  /// This enforces timely credit evaluation.
-  /// </summary>
-  public bool BlockIfCreditReviewIsOverdue { get; set; }
-
-  /// <summary>
-  /// Determines whether a service order is blocked if the invoice payment is overdue.
-  /// This enforces payment collection policies.
-  /// </summary>
-  public bool BlockIfInvoiceIsOverdue { get; set; }
-
-  /// <summary>
-  /// Determines whether a service order should be flagged if the invoice payment is overdue.
-  /// This provides a warning without blocking the order.
-  /// </summary>
-  public bool SignalIfInvoiceIsOverdue { get; set; }
-
-  /// <summary>
-  /// Specifies the service type assigned when generating a service order for repair warranty.
-  /// This ensures proper classification of warranty-related service orders.
-  /// </summary>
-  public string ServiceTypeForRepairWarranty { get; set; } = "";
-
-  /// <summary>
-  /// Indicates if service items can be delivered to customers directly from the supplier.
-  /// This helps streamline logistics and reduce handling steps.
-  /// </summary>
-  public bool ForDeliveryTypeSupplierDirectDelivery { get; set; }
-
-  /// <summary>
-  /// Specifies where materials must be shipped.
-  /// This indicates whether supplies should be sent to the workshop or directly to the location of the service item.
-  /// </summary>
-  public bool ShipMaterialsTo { get; set; }
-
-  /// <summary>
-  /// Determines whether the system should check the availability of parts against the providing warehouses.
-  /// This ensures accurate inventory availability for service orders.
-  /// </summary>
-  public bool CheckMaterialAvailability { get; set; }
-
-  /// <summary>
-  /// Defines whether an activity line is mandatory.
-  /// This field specifies if an activity line must be created for service order project time recording.
-  /// </summary>
-  public bool ActivityLineMandatory { get; set; }
-
-  /// <summary>
-  /// Specifies whether the invoice should reflect the full cost of the service order.
-  /// This decides whether billing is based on total labor hours or actual service time.
-  /// </summary>
-  public bool TotalInvoice { get; set; }
-
-  /// <summary>
-  /// Defines the completion status of service order costing.
-  /// This field indicates whether the service order costing can be finalized.
-  /// </summary>
-  public bool CompletionOfServiceOrder { get; set; }
-
-  /// <summary>
-  /// Specifies the service order status based on service order costing status.
-  /// This field indicates whether the service order costing can be completed.
-  /// </summary>
-  public bool CostingOfServiceOrder { get; set; }
-
-  /// <summary>
-  /// Specifies the service order status based on service order header status.
-  /// This field indicates whether the service order can be canceled.
-  /// </summary>
-  public bool CancelingOfServiceOrder { get; set; }
-
-  /// <summary>
-  /// Represents the state of the service order parameters (Active, Inactive, Deleted).
-  /// </summary>
-  public global::Google.Protobuf.WellKnownTypes.StringValue State { get; set; }
-
-  /// <summary>
-  /// The custom fields of the service order parameters.
-  /// This is a list of key-value fields for storing custom, extensible information.
-  /// </summary>
-  public pbc::MapField<string, string> CustomFields
-  {
-    // The map has a getter only, so callers fill it through Add or the indexer and never replace
-    // the instance. The library map rejects null keys and values. Add throws on a duplicate key,
-    // while the indexer overwrites it. When parsing, a repeated key keeps the last value read, as
-    // proto3 map rules require.
-    get { return customFields_; }
-  }
-
-  /// <summary>
-  /// Checks if Item is Active.
-  /// </summary>
-  public bool IsActive { get; set; }
-}
-
-public sealed partial class AddServiceOrderParametersRequestV0102 : pb::IMessage<AddServiceOrderParametersRequestV0102>
-    , pb::IBufferMessage
-{
-  /// <summary>
-  /// The introduction date of the service order parameters.
-  /// This date indicates when the service order parameters were initially introduced or became effective within the system.
-  /// It is provided as a timestamp to maintain precision and compatibility across different systems.
-  /// </summary>
-  public global::Google.Protobuf.WellKnownTypes.Timestamp? IntroductionDate { get; set; }
-
-  /// <summary>
-  /// Indicates whether a service order can have a quotation for a service item group.
-  /// </summary>
-  public string NumberGroupServiceOrderQuotations { get; set; } = "";
-
-  /// <summary>
-  /// Determines whether the system should keep an audit log for quotations.
-  /// This history tracks when quotations are created, changed, or deleted.
-  /// </summary>
-  public bool QuotationHistory { get; set; }
-
-  /// <summary>
-  /// Specifies the effectiveness period (in days) for which a quotation remains valid.
-  /// This defines the duration during which the customer can accept or complete the order based on the quotation.
-  /// </summary>
-  public long EffectivityPeriodOfQuotations { get; set; }
-
-  /// <summary>
-  /// The number of extra quotation copies for a quotation printout.
-  /// This allows for additional physical copies of the quotation to be printed as needed.
-  /// </summary>
-  public int NumberOfExtraQuotationCopies { get; set; }
-
-  /// <summary>
-  /// Indicates if a service order can be established for a service item group.
-  /// This flag helps determine the relationship between service orders and service item groups.
-  /// </summary>
-  public string NumberGroupServiceOrders { get; set; } = "";
-
-  /// <summary>
-  /// Indicates if the system keeps an audit log for service orders.
-  /// This is used to track the status change history of service orders.
-  /// </summary>
-  public bool ServiceOrderHistory { get; set; }
-
-  /// <summary>
-  /// Determines whether the default preferred engineer is copied when a service order is created.
-  /// This helps in automating assignments for resource planning.
-  /// </summary>
-  public bool DefaultPreferredEngineerDuringPlanning { get; set; }
-
-  /// <summary>
-  /// Indicates whether the assignment of service items and parts is mandatory.
-  /// This flag defines if the service item delivery note can be printed and determines the value of the `MonitorAssignments` field in the service order.
-  /// </summary>
-  public bool AssignmentsAreMandatory { get; set; }
-
-  /// <summary>
-  /// Determines whether the preferred engineer is copied when a service order is created.
-  /// This automates resource assignment based on predefined settings.
-  /// </summary>
-  public bool DefaultPreferredEngineerDuringOrderCreation { get; set; }
-
-  /// <summary>
-  /// Determines whether the preferred engineer from the service order header is the default for activity assignment.
-  /// This flag ensures activity-level resource planning aligns with the service order header assignment.
-  /// </summary>
-  public bool PreferredEngineerOfHeaderIsDefaultForActivity { get; set; }
-
-  /// <summary>
-  /// Determines whether a backorder is created for warehousing transfer orders.
-  /// This ensures backlogged materials are handled efficiently for inventory management.
-  /// </summary>
-  public bool CreateBackordersForWarehousingTransferOrders { get; set; }
-
-  /// <summary>
-  /// Indicates whether the service order is delivered from a warehouse.
-  /// This flag is used when the delivery type is supplier direct delivery.
-  /// </summary>
-  public bool ForDeliveryTypeFromWarehouse { get; set; }
-
-  /// <summary>
-  /// Specifies whether the service order participates in the procurement process via purchase orders from the Supplier.
-  /// </summary>
-  public bool ForDeliveryTypeByPurchaseOrder { get; set; }
-
-  /// <summary>
-  /// The unit of measure for the service order quotation.
-  /// This defines the measurement system for financial and operational calculations.
-  /// </summary>
-  public string UnitOfMeasure { get; set; } = "";
-
-  /// <summary>
-  /// Defines whether a service order is blocked if the credit limit is exceeded.
-  /// This helps manage credit risk by enforcing credit policies.
-  /// </summary>
-  public bool BlockIfCreditLimitIsExceeded { get; set; }
-
-  /// <summary>
-  /// Determines if a service order should be flagged when the credit limit is exceeded.
-  /// This signals potential credit issues without fully blocking the order.
-  /// </summary>
-  public bool SignalIfCreditLimitIsExceeded { get; set; }
-
-  /// <summary>
-  /// Determines whether a service order is blocked if the credit review date is overdue.
-  /// This enforces timely credit evaluation.
-  /// </summary>
-  public bool BlockIfCreditReviewIsOverdue { get; set; }
-
-  /// <summary>
-  /// Determines whether a service order is blocked if the invoice payment is overdue.
-  /// This enforces payment collection policies.
-  /// </summary>
-  public bool BlockIfInvoiceIsOverdue { get; set; }
-
-  /// <summary>
-  /// Determines whether a service order should be flagged if the invoice payment is overdue.
-  /// This provides a warning without blocking the order.
-  /// </summary>
-  public bool SignalIfInvoiceIsOverdue { get; set; }
-
-  /// <summary>
-  /// Specifies the service type assigned when generating a service order for repair warranty.
-  /// This ensures proper classification of warranty-related service orders.
-  /// </summary>
-  public string ServiceTypeForRepairWarranty { get; set; } = "";
-
-  /// <summary>
-  /// Indicates if service items can be delivered to customers directly from the supplier.
-  /// This helps streamline logistics and reduce handling steps.
-  /// </summary>
-  public bool ForDeliveryTypeSupplierDirectDelivery { get; set; }
-
-  /// <summary>
-  /// Specifies where materials must be shipped.
-  /// This indicates whether supplies should be sent to the workshop or directly to the location of the service item.
-  /// </summary>
-  public bool ShipMaterialsTo { get; set; }
-
-  /// <summary>
-  /// Determines whether the system should check the availability of parts against the providing warehouses.
-  /// This ensures accurate inventory availability for service orders.
-  /// </summary>
-  public bool CheckMaterialAvailability { get; set; }
-
-  /// <summary>
-  /// Defines whether an activity line is mandatory.
-  /// This field specifies if an activity line must be created for service order project time recording.
-  /// </summary>
-  public bool ActivityLineMandatory { get; set; }
-
-  /// <summary>
-  /// Specifies whether the invoice should reflect the full cost of the service order.
-  /// This decides whether billing is based on total labor hours or actual service time.
-  /// </summary>
-  public bool TotalInvoice { get; set; }
-
-  /// <summary>
-  /// Defines the completion status of service order costing.
-  /// This field indicates whether the service order costing can be finalized.
-  /// </summary>
-  public bool CompletionOfServiceOrder { get; set; }
-
-  /// <summary>
-  /// Specifies the service order status based on service order costing status.
-  /// This field indicates whether the service order costing can be completed.
-  /// </summary>
-  public bool CostingOfServiceOrder { get; set; }
-
-  /// <summary>
-  /// Specifies the service order status based on service order header status.
-  /// This field indicates whether the service order can be canceled.
-  /// </summary>
-  public bool CancelingOfServiceOrder { get; set; }
-
-  /// <summary>
-  /// Represents the state of the service order parameters (Active, Inactive, Deleted).
-  /// </summary>
-  public global::Google.Protobuf.WellKnownTypes.StringValue State { get; set; }
-
-  /// <summary>
-  /// The custom fields of the service order parameters.
-  /// This is a list of key-value fields for storing custom, extensible information.
-  /// </summary>
-  public pbc::MapField<string, string> CustomFields
-  {
-    // The map has a getter only, so request builders add entries in place rather than assigning a
-    // new map. Null keys or values are refused by the library map. Add throws on a duplicate key,
-    // while the indexer replaces the existing value. An empty map is valid and is simply not
-    // written on the wire.
-    get { return customFields_; }
-  }
-
-  /// <summary>
-  /// Checks if Item is Active.
-  /// </summary>
-  public bool IsActive { get; set; }
-}
-
 public sealed partial class ChangeStutesServiceOrderParametersRequestV0102 : pb::IMessage<ChangeStutesServiceOrderParametersRequestV0102>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<ChangeStutesServiceOrderParametersRequestV0102> _parser = new pb::MessageParser<ChangeStutesServiceOrderParametersRequestV0102>(() => new ChangeStutesServiceOrderParametersRequestV0102());
+  private static readonly pb::FieldCodec<string?> _single_state_codec = pb::FieldCodec.ForClassWrapper<string>(18);
+  private pb::UnknownFieldSet? _unknownFields;
+
+  public static pb::MessageParser<ChangeStutesServiceOrderParametersRequestV0102> Parser { get { return _parser; } }
+
+  public static pbr::MessageDescriptor Descriptor {
+    // The index is this message's position among the messages of the schema file.
+    get { return global::App.Grpc.Protobuf.MasterTenant.v0102.DTO.ServiceorderparametersV0102DtoReflection.Descriptor.MessageTypes[2]; }
+  }
+
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  public ChangeStutesServiceOrderParametersRequestV0102() {
+  }
+
+  public ChangeStutesServiceOrderParametersRequestV0102(ChangeStutesServiceOrderParametersRequestV0102 other) : this() {
+    Id = other.Id;
+    State = other.State;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  public ChangeStutesServiceOrderParametersRequestV0102 Clone() {
+    return new ChangeStutesServiceOrderParametersRequestV0102(this);
+  }
+
   /// <summary>
   /// The unique ID of the service order parameters.
   /// </summary>
@@ -609,201 +231,114 @@ public sealed partial class ChangeStutesServiceOrderParametersRequestV0102 : pb:
   /// <summary>
   /// Represents the state of the service order parameters (Active, Inactive, Deleted).
   /// </summary>
-  public global::Google.Protobuf.WellKnownTypes.StringValue State { get; set; }
-}
+  public string? State { get; set; }
 
-public sealed partial class UpdateServiceOrderParametersRequestV0102 : pb::IMessage<UpdateServiceOrderParametersRequestV0102>
-    , pb::IBufferMessage
-{
-  /// <summary>
-  /// The unique ID of the service order parameters.
-  /// </summary>
-  public string Id { get; set; } = "";
+  public override bool Equals(object? other) {
+    return Equals(other as ChangeStutesServiceOrderParametersRequestV0102);
+  }
 
-  /// <summary>
-  /// The introduction date of the service order parameters.
-  /// This date indicates when the service order parameters were initially introduced or became effective within the system.
-  /// It is provided as a timestamp to maintain precision and compatibility across different systems.
-  /// </summary>
-  public global::Google.Protobuf.WellKnownTypes.Timestamp? IntroductionDate { get; set; }
+  public bool Equals(ChangeStutesServiceOrderParametersRequestV0102? other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Id != other.Id) return false;
+    if (State != other.State) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
 
-  /// <summary>
-  /// Indicates whether a service order can have a quotation for a service item group.
-  /// </summary>
-  public string NumberGroupServiceOrderQuotations { get; set; } = "";
+  public override int GetHashCode() {
+    int hash = 1;
+    if (!string.IsNullOrEmpty(Id)) hash ^= Id.GetHashCode();
+    if (State != null) hash ^= State.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
 
-  /// <summary>
-  /// Determines whether the system should keep an audit log for quotations.
-  /// This history tracks when quotations are created, changed, or deleted.
-  /// </summary>
-  public bool QuotationHistory { get; set; }
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
 
-  /// <summary>
-  /// Specifies the effectiveness period (in days) for which a quotation remains valid.
-  /// This defines the duration during which the customer can accept or complete the order based on the quotation.
-  /// </summary>
-  public long EffectivityPeriodOfQuotations { get; set; }
+  public void WriteTo(pb::CodedOutputStream output) {
+    output.WriteRawMessage(this);
+  }
 
-  /// <summary>
-  /// The number of extra quotation copies for a quotation printout.
-  /// This allows for additional physical copies of the quotation to be printed as needed.
-  /// </summary>
-  public int NumberOfExtraQuotationCopies { get; set; }
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (!string.IsNullOrEmpty(Id)) {
+      output.WriteRawTag(10);
+      output.WriteString(Id);
+    }
+    if (State != null) {
+      _single_state_codec.WriteTagAndValue(ref output, State);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
 
-  /// <summary>
-  /// Indicates if a service order can be established for a service item group.
-  /// This flag helps determine the relationship between service orders and service item groups.
-  /// </summary>
-  public string NumberGroupServiceOrders { get; set; } = "";
+  public int CalculateSize() {
+    int size = 0;
+    if (!string.IsNullOrEmpty(Id)) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(Id);
+    }
+    if (State != null) {
+      size += _single_state_codec.CalculateSizeWithTag(State);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
 
-  /// <summary>
-  /// Indicates if the system keeps an audit log for service orders.
-  /// This is used to track the status change history of service orders.
-  /// </summary>
-  public bool ServiceOrderHistory { get; set; }
+  public void MergeFrom(ChangeStutesServiceOrderParametersRequestV0102? other) {
+    if (other == null) {
+      return;
+    }
+    if (!string.IsNullOrEmpty(other.Id)) {
+      Id = other.Id;
+    }
+    if (other.State != null) {
+      // A present but empty value from other only replaces a null one.
+      if (State == null || other.State != "") {
+        State = other.State;
+      }
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
 
-  /// <summary>
-  /// Determines whether the default preferred engineer is copied when a service order is created.
-  /// This helps in automating assignments for resource planning.
-  /// </summary>
-  public bool DefaultPreferredEngineerDuringPlanning { get; set; }
+  public void MergeFrom(pb::CodedInputStream input) {
+    input.ReadRawMessage(this);
+  }
 
-  /// <summary>
-  /// Indicates whether the assignment of service items and parts is mandatory.
-  /// This flag defines if the service item delivery note can be printed and determines the value of the `MonitorAssignments` field in the service order.
-  /// </summary>
-  public bool AssignmentsAreMandatory { get; set; }
-
-  /// <summary>
-  /// Determines whether the preferred engineer is copied when a service order is created.
-  /// This automates resource assignment based on predefined settings.
-  /// </summary>
-  public bool DefaultPreferredEngineerDuringOrderCreation { get; set; }
-
-  /// <summary>
-  /// Determines whether the preferred engineer from the service order header is the default for activity assignment.
-  /// This flag ensures activity-level resource planning aligns with the service order header assignment.
-  /// </summary>
-  public bool PreferredEngineerOfHeaderIsDefaultForActivity { get; set; }
-
-  /// <summary>
-  /// Determines whether a backorder is created for warehousing transfer orders.
-  /// This ensures backlogged materials are handled efficiently for inventory management.
-  /// </summary>
-  public bool CreateBackordersForWarehousingTransferOrders { get; set; }
-
-  /// <summary>
-  /// Indicates whether the service order is delivered from a warehouse.
-  /// This flag is used when the delivery type is supplier direct delivery.
-  /// </summary>
-  public bool ForDeliveryTypeFromWarehouse { get; set; }
-
-  /// <summary>
-  /// Specifies whether the service order participates in the procurement process via purchase orders from the Supplier.
-  /// </summary>
-  public bool ForDeliveryTypeByPurchaseOrder { get; set; }
-
-  /// <summary>
-  /// The unit of measure for the service order quotation.
-  /// This defines the measurement system for financial and operational calculations.
-  /// </summary>
-  public string UnitOfMeasure { get; set; } = "";
-
-  /// <summary>
-  /// Defines whether a service order is blocked if the credit limit is exceeded.
-  /// This helps manage credit risk by enforcing credit policies.
-  /// </summary>
-  public bool BlockIfCreditLimitIsExceeded { get; set; }
-
-  /// <summary>
-  /// Determines if a service order should be flagged when the credit limit is exceeded.
-  /// This signals potential credit issues without fully blocking the order.
-  /// </summary>
-  public bool SignalIfCreditLimitIsExceeded { get; set; }
-
-  /// <summary>
-  /// Determines whether a service order is blocked if the credit review date is overdue.
-  /// This enforces timely credit evaluation.
-  /// </summary>
-  public bool BlockIfCreditReviewIsOverdue { get; set; }
-
-  /// <summary>
-  /// Determines whether a service order is blocked if the invoice payment is overdue.
-  /// This enforces payment collection policies.
-  /// </summary>
-  public bool BlockIfInvoiceIsOverdue { get; set; }
-
-  /// <summary>
-  /// Determines whether a service order should be flagged if the invoice payment is overdue.
-  /// This provides a warning without blocking the order.
-  /// </summary>
-  public bool SignalIfInvoiceIsOverdue { get; set; }
-
-  /// <summary>
-  /// Specifies the service type assigned when generating a service order for repair warranty.
-  /// This ensures proper classification of warranty-related service orders.
-  /// </summary>
-  public string ServiceTypeForRepairWarranty { get; set; } = "";
-
-  /// <summary>
-  /// Indicates if service items can be delivered to customers directly from the supplier.
-  /// This helps streamline logistics and reduce handling steps.
-  /// </summary>
-  public bool ForDeliveryTypeSupplierDirectDelivery { get; set; }
-
-  /// <summary>
-  /// Specifies where materials must be shipped.
-  /// This indicates whether supplies should be sent to the workshop or directly to the location of the service item.
-  /// </summary>
-  public bool ShipMaterialsTo { get; set; }
-
-  /// <summary>
-  /// Determines whether the system should check the availability of parts against the providing warehouses.
-  /// This ensures accurate inventory availability for service orders.
-  /// </summary>
-  public bool CheckMaterialAvailability { get; set; }
-
-  /// <summary>
-  /// Defines whether an activity line is mandatory.
-  /// This field specifies if an activity line must be created for service order project time recording.
-  /// </summary>
-  public bool ActivityLineMandatory { get; set; }
-
-  /// <summary>
-  /// Specifies whether the invoice should reflect the full cost of the service order.
-  /// This decides whether billing is based on total labor hours or actual service time.
-  /// </summary>
-  public bool TotalInvoice { get; set; }
-
-  /// <summary>
-  /// Defines the completion status of service order costing.
-  /// This field indicates whether the service order costing can be finalized.
-  /// </summary>
-  public bool CompletionOfServiceOrder { get; set; }
-
-  /// <summary>
-  /// Specifies the service order status based on service order costing status.
-  /// This field indicates whether the service order costing can be completed.
-  /// </summary>
-  public bool CostingOfServiceOrder { get; set; }
-
-  /// <summary>
-  /// Specifies the service order status based on service order header status.
-  /// This field indicates whether the service order can be canceled.
-  /// </summary>
-  public bool CancelingOfServiceOrder { get; set; }
-
-  /// <summary>
-  /// The custom fields of the service order parameters.
-  /// This is a list of key-value fields for storing custom, extensible information.
-  /// </summary>
-  public pbc::MapField<string, string> CustomFields
-  {
-    // This getter-only map is filled in place. The update request carries no State or IsActive, so
-    // state changes go through the separate status change request. Null keys and values are
-    // refused, a duplicate key given to Add throws, and on parse the last occurrence of a key
-    // wins.
-    get { return customFields_; }
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // An end-group tag ends this message.
+        return;
+      }
+      switch (tag) {
+        default:
+          // Unknown fields are kept and written back out.
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          Id = input.ReadString();
+          break;
+        }
+        case 18: {
+          string? value = _single_state_codec.Read(ref input);
+          if (State == null || value != "") {
+            State = value;
+          }
+          break;
+        }
+      }
+    }
   }
 }
 
