@@ -15,7 +15,7 @@ public class WireFormatTests
     };
 
     [Fact]
-    public void EveryMessageClassWritesEachFieldUnderItsNumberAndWireTypeAndReadsItBack()
+    public void EveryMessageClassWritesEachFieldUnderItsNumberAndWireTypeComparesItAndReadsItBack()
     {
         var classes = typeof(AvailabilityTypeV0102Reflection).Assembly.GetTypes()
             .Where(t => typeof(IMessage).IsAssignableFrom(t) && !t.IsAbstract).ToList();
@@ -31,14 +31,23 @@ public class WireFormatTests
                 var bytes = message.ToByteArray();
                 var input = new CodedInputStream(bytes);
                 var tag = input.ReadTag();
+                if (tag == 0)
+                {
+                    failures.Add($"{field.FullName}: not written");
+                    continue;
+                }
                 if (WireFormat.GetTagFieldNumber(tag) != field.FieldNumber || WireFormat.GetTagWireType(tag) != Expected(field))
                     failures.Add($"{field.FullName}: written as field {WireFormat.GetTagFieldNumber(tag)}, wire type {WireFormat.GetTagWireType(tag)}");
                 input.SkipLastField();
                 if (!input.IsAtEnd)
                     failures.Add($"{field.FullName}: more than the one field written");
+                if (message.Equals(Samples.Empty(descriptor)))
+                    failures.Add($"{field.FullName}: left out of Equals, so no round trip can see it");
                 var parsed = descriptor.Parser.ParseFrom(bytes);
                 if (!Equals(field.Accessor.GetValue(message), field.Accessor.GetValue(parsed)) || !message.Equals(parsed))
                     failures.Add($"{field.FullName}: not read back");
+                else if (message.GetHashCode() != parsed.GetHashCode())
+                    failures.Add($"{field.FullName}: equal messages hash apart");
             }
         }
         Assert.True(failures.Count == 0, string.Join("\n", failures));
